@@ -1,0 +1,8 @@
+namespace CybeNor {
+    
+    
+    public partial class WebForm1 {
+        
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}
