@@ -5,13 +5,13 @@ namespace CybeNor.BelriBex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSearchByteSample", WrapperNamespace="http://www.bravilia.example/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSearchByteSample", WrapperNamespace="http://www.bravilia.com.cn/", IsWrapped=true)]
     public class GetSearchByteSampleRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.com.cn/", Order=0)]
         public string BraviliaBarcode;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.example/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.com.cn/", Order=1)]
         public string Key;
         
         public GetSearchByteSampleRequest() {
@@ -27,10 +27,10 @@ namespace CybeNor.BelriBex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSearchByteSampleResponse", WrapperNamespace="http://www.bravilia.example/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSearchByteSampleResponse", WrapperNamespace="http://www.bravilia.com.cn/", IsWrapped=true)]
     public class GetSearchByteSampleResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.com.cn/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetSearchByteSampleResult;
         
@@ -46,13 +46,13 @@ namespace CybeNor.BelriBex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetByteReport", WrapperNamespace="http://www.bravilia.example/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetByteReport", WrapperNamespace="http://www.bravilia.com.cn/", IsWrapped=true)]
     public class GetByteReportRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.com.cn/", Order=0)]
         public string Id;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.example/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.com.cn/", Order=1)]
         public string key;
         
         public GetByteReportRequest() {
@@ -68,10 +68,10 @@ namespace CybeNor.BelriBex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetByteReportResponse", WrapperNamespace="http://www.bravilia.example/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetByteReportResponse", WrapperNamespace="http://www.bravilia.com.cn/", IsWrapped=true)]
     public class GetByteReportResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bravilia.com.cn/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetByteReportResult;
         
