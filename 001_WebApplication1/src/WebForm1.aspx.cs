@@ -10,13 +10,15 @@ namespace WebApplication1
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            ServiceReference1.BraviliaWebServiceSoapClient myBraviliaWebService = new ServiceReference1.BraviliaWebServiceSoapClient();
-            // Login must run first, because its returned key authenticates the report list request
-            // below.
-            string key = myBraviliaWebService.Login("YOUR_LOGIN_ID", "YOUR_PASSWORD");
+            using (ServiceReference1.BraviliaWebServiceSoapClient myBraviliaWebService = new ServiceReference1.BraviliaWebServiceSoapClient())
+            {
+                // Login must run first, because its returned key authenticates the report list request
+                // below.
+                string key = myBraviliaWebService.Login("YOUR_LOGIN_ID", "YOUR_PASSWORD");
 
-            // The service's reply string is written to the page unchanged.
-            Response.Write(myBraviliaWebService.GetReportList(key,"2015-1-1", "2015-2-20","1","0"));
+                // The service's reply string is HTML-encoded, so it shows on the page as sent.
+                Response.Write(HttpUtility.HtmlEncode(myBraviliaWebService.GetReportList(key,"2015-1-1", "2015-2-20","1","0")));
+            }
         }
     }
 }

@@ -16,7 +16,7 @@ namespace CybeNor {
 
         /// <summary>
         /// Page objects are created per request, so this client lives for one postback. The
-        /// handlers from Button3 on share it, while the others make their own.
+        /// handlers from Button3 on share it, while the others make their own. Page_Unload closes it.
         /// </summary>
         private BelriBex.BraviliaWebServiceSoapClient soap = new BraviliaWebServiceSoapClient();
 
@@ -24,14 +24,20 @@ namespace CybeNor {
         {
         }
 
+        protected void Page_Unload(object sender, EventArgs e)
+        {
+            soap.Close();
+        }
+
         #region 登录
 
         private string UserLoginBelriBex(string logid, string password)
         {
             // This local client hides the field of the same name.
-            BelriBex.BraviliaWebServiceSoapClient soap = new BelriBex.BraviliaWebServiceSoapClient();
-            string result = soap.Login(logid, password);
-            return result;
+            using (BelriBex.BraviliaWebServiceSoapClient soap = new BelriBex.BraviliaWebServiceSoapClient()) {
+                string result = soap.Login(logid, password);
+                return result;
+            }
         }
         #endregion
         
@@ -79,8 +85,12 @@ namespace CybeNor {
             string barcode = txt_barcode4.Text.Trim();
             string key = txt_key7.Text.Trim();           
             byte[] memoryData=GetSearchByteSample(barcode,key);            
-            // MemoryStream throws on a null array, so a missing report fails here, before any
-            // output.
+            // No report comes back as null, which MemoryStream would throw on.
+            if (memoryData==null)
+            {
+                ClientScript.RegisterClientScriptBlock(this.GetType(), System.Guid.NewGuid().ToString(), "javascript:alert('未获取到数据！');", true);
+                return;
+            }
             MemoryStream ms = new MemoryStream(memoryData);
             ViewReportPdf(ms, this.Page);
             Response.Write(HttpUtility.HtmlEncode(soap.GetSampleProcess(barcode,key)));
@@ -128,24 +138,25 @@ namespace CybeNor {
         #region 根据送检时间，送检类型查询送检样本
         protected void Button2_Click(object sender, EventArgs e)
         {
-            BraviliaWebServiceSoapClient soap = new BraviliaWebServiceSoapClient();
-            string key = txt_key.Text;
-            string begin = txt_begin.Text.Trim();
-            string end = txt_end.Text.Trim();
-            string type = txt_type.Text.Trim();
-            string againFlag = txt_againFlag.Text.Trim();
-            // All five values go to the service as typed strings. Dates and flags are not checked
-            // here.
-            string sampleList = soap.GetAllSampleList(key, begin, end, type, againFlag);
-            if (sampleList == "")
-            {
-                ClientScript.RegisterClientScriptBlock(this.GetType(), System.Guid.NewGuid().ToString(), "javascript:alert('未获取到数据！');", true);
-            }
-            else
-            {
-                // The service text is encoded because Response.Write places it ahead of the page
-                // markup.
-                Response.Write(HttpUtility.HtmlEncode(sampleList));
+            using (BraviliaWebServiceSoapClient soap = new BraviliaWebServiceSoapClient()) {
+                string key = txt_key.Text;
+                string begin = txt_begin.Text.Trim();
+                string end = txt_end.Text.Trim();
+                string type = txt_type.Text.Trim();
+                string againFlag = txt_againFlag.Text.Trim();
+                // All five values go to the service as typed strings. Dates and flags are not checked
+                // here.
+                string sampleList = soap.GetAllSampleList(key, begin, end, type, againFlag);
+                if (sampleList == "")
+                {
+                    ClientScript.RegisterClientScriptBlock(this.GetType(), System.Guid.NewGuid().ToString(), "javascript:alert('未获取到数据！');", true);
+                }
+                else
+                {
+                    // The service text is encoded because Response.Write places it ahead of the page
+                    // markup.
+                    Response.Write(HttpUtility.HtmlEncode(sampleList));
+                }
             }
         }
         #endregion

@@ -14,7 +14,7 @@ namespace Backend.Tests
             string page = WebForm.Get("http://127.0.0.1:8081/WebForm1.aspx");
 
             Assert.Contains("B15010501,C0001,R15010801", page);
-            Assert.Contains("B15022001,", page);
+            Assert.Contains("B15022001,C0004,R15022201,Zhao Liu,Serum &amp; plasma", page); // encoded
             Assert.DoesNotContain("B15011201", page); // taken
             Assert.DoesNotContain("B15020301", page); // no report yet
             Assert.DoesNotContain("B15030201", page); // after the period
@@ -96,6 +96,7 @@ namespace Backend.Tests
 
         [Theory]
         [InlineData("Button2", "txt_key", "UNKNOWN_KEY", "txt_begin", "2015-1-1", "txt_end", "2015-2-20", "txt_type", "1", "txt_againFlag", "1")]
+        [InlineData("Button8", "txt_key7", "UNKNOWN_KEY", "txt_barcode4", "B15010501")]
         [InlineData("Button3", "txt_key2", "UNKNOWN_KEY", "txt_id", "R15010801")]
         [InlineData("Button4", "txt_key3", "UNKNOWN_KEY", "txt_barcode", "B15010501")]
         [InlineData("Button5", "txt_key4", "UNKNOWN_KEY", "txt_barcode2", "B15010501", "txt_reportType", "1")]
