@@ -35,8 +35,7 @@ namespace CybeNor {
         {
             // This local client hides the field of the same name.
             using (BelriBex.BraviliaWebServiceSoapClient soap = new BelriBex.BraviliaWebServiceSoapClient()) {
-                string result = soap.Login(logid, password);
-                return result;
+                return soap.Login(logid, password);
             }
         }
         #endregion
@@ -75,8 +74,7 @@ namespace CybeNor {
         {
             // The using block disposes this client once the call returns.
             using (BraviliaWebServiceSoapClient soap = new BraviliaWebServiceSoapClient()) {
-                byte[] result = soap.GetSearchByteSample(barcode, key);                
-                return result;
+                return soap.GetSearchByteSample(barcode, key);
             }
         }
 
@@ -164,8 +162,7 @@ namespace CybeNor {
         #region 根据送检条码获取该样本的PDF报告文件
         private byte[] GetByteReport(string id, string key)
         {
-            byte[] data = soap.GetByteReport(id, key);
-            return data;
+            return soap.GetByteReport(id, key);
         }
         protected void Button3_Click(object sender, EventArgs e)
         {
@@ -190,8 +187,7 @@ namespace CybeNor {
         {
             // Parameter order varies: this operation takes the barcode first, while the
             // ReportItemList operation takes the key first.
-            string data = soap.GetJSONReportItemListByBraviliaBarocde(barcode, key);
-            return data;
+            return soap.GetJSONReportItemListByBraviliaBarocde(barcode, key);
         }
         protected void Button4_Click(object sender, EventArgs e)
         {
@@ -214,8 +210,7 @@ namespace CybeNor {
         #region 汇总报告单样本信息txt形式输出
         private string GetReportItemListByBraviliaBarocde(string key,string barcode,string reportType)
         {
-            string data = soap.GetReportItemListByBraviliaBarocde(key, barcode, reportType);
-            return data;
+            return soap.GetReportItemListByBraviliaBarocde(key, barcode, reportType);
         }
         protected void Button5_Click(object sender, EventArgs e)
         {
@@ -238,8 +233,7 @@ namespace CybeNor {
         #region 获取指定时间内已出报告和已取报告数量
         private string GetSampleCount(string key, string beginDateTime, string endDateTime)
         {
-            string data = soap.GetSampleCount(key, beginDateTime, endDateTime);
-            return data;
+            return soap.GetSampleCount(key, beginDateTime, endDateTime);
         }
         protected void Button6_Click(object sender, EventArgs e)
         {
@@ -262,8 +256,7 @@ namespace CybeNor {
         #region 通过条码获取样本复查过程
         private string GetSampleProcess(string barcode, string key)
         {
-            string data = soap.GetSampleProcess(barcode, key);
-            return data;
+            return soap.GetSampleProcess(barcode, key);
         }
         protected void Button7_Click(object sender, EventArgs e)
         {
@@ -284,8 +277,7 @@ namespace CybeNor {
         #region 通过条码获取详细信息
         private string GetSearchSample(string barcode, string key)
         {
-            string data = soap.GetSearchSample(barcode, key);
-            return data;
+            return soap.GetSearchSample(barcode, key);
         }
         protected void Button9_Click(object sender, EventArgs e)
         {
