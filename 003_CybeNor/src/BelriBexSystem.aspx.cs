@@ -69,7 +69,7 @@ namespace CybeNor {
         #endregion
 
 
-        #region 根据报告编号获取该样本的PDF报告文件
+        #region 根据送检条码获取该样本的PDF报告文件
         private byte[] GetSearchByteSample(string barcode, string key)
         {
             // The using block disposes this client once the call returns.
@@ -159,7 +159,7 @@ namespace CybeNor {
         }
         #endregion
 
-        #region 根据送检条码获取该样本的PDF报告文件
+        #region 根据报告编号获取该样本的PDF报告文件
         private byte[] GetByteReport(string id, string key)
         {
             return soap.GetByteReport(id, key);
